@@ -1,14 +1,10 @@
-using StrokeCalculator.ExportOperations;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using StrokeCalculator.Processing;
-using StrokeCalculator.DataListsAndTables;
 
 namespace StrokeCalculator.UserInterface
 {
-    using static ProcessingUtilities;
     using static CodeUtilities;
 
     public partial class TrialCharacteristicsInput : UserControl

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using StrokeCalculator.Properties;
-using StrokeCalculator.UserInterface.ExecutingCode;
 
 namespace StrokeCalculator.UserInterface.Results
 {

@@ -1,0 +1,57 @@
+namespace StrokeCalculator
+{
+	/// <summary>
+	/// The adverse events, in the row order of the R input matrix.
+	/// </summary>
+	public enum ObservedAEIncidencesColumnNames
+	{
+		Pyrexia,
+		Headache,
+		UrinaryTractInfection,
+		Hypertension,
+		Vomiting,
+		Pneumonia,
+		StrokeInEvolution,
+		Hypokalaemia,
+		AtrialFibrillation,
+		Haematuria,
+		CardiacFailure,
+		Bradycardia,
+		BrainOedema,
+		HaemorrhagicTransformation,
+		AnginaPectoris,
+		Pain,
+		Ecchymosis,
+		PeripheralOedema,
+		AspirationPneumonia,
+		Hyperglycaemia,
+		CerebralHaemorrhage,
+		Tachycardia,
+		BackPain,
+		RespiratoryTractInfection,
+		PulmonaryOedema,
+		AbdominalTenderness,
+		Restlessness,
+		RespiratoryFailure,
+		Anaemia,
+		UrinaryRetention,
+		LungCrepitation,
+		Erythema,
+		RenalFailure,
+		PulmonaryCongestion,
+		VentricularTachycardia,
+		IncreasedBodyTemperature,
+		CarotidArteryDisease,
+		Hypomagnesaemia,
+		PainInExtremity,
+		NeckPain,
+		DiabetesMellitus,
+		Dehydration,
+		Arrhythmia,
+		FaecalIncontinence,
+		Epilepsy,
+		EpigastricPain,
+		TransientIschaemicAttack,
+		IncreasedALT
+	}
+}

@@ -1,0 +1,77 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace StrokeCalculator.Tests
+{
+    /// <summary>
+    /// Drives forms the way a user does: steps run one after another from a timer on the UI
+    /// thread, so they also run inside modal dialogs. A step returns false while what it waits
+    /// for is not there yet.
+    /// </summary>
+    internal static class Ui
+    {
+        /// <summary>
+        /// Set when the last script ran out of time and closed the forms itself.
+        /// </summary>
+        public static bool TimedOut;
+
+        public static T Get<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static T Open<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+        }
+
+        /// <summary>
+        /// Clicks after the current step has returned: a timer does not tick again while its
+        /// own handler runs, so a dialog opened from inside a step would stop the script.
+        /// </summary>
+        public static void Click(Button button)
+        {
+            button.BeginInvoke(new Action(button.PerformClick));
+        }
+
+        public static void Click(object owner, string button)
+        {
+            Click(Get<Button>(owner, button));
+        }
+
+        /// <summary>
+        /// Starts the steps; they run once the calling thread pumps messages. After 30 seconds
+        /// the open forms are closed so that a stuck test fails instead of hanging. Disposing
+        /// the timer stops what is left.
+        /// </summary>
+        public static Timer Script(params Func<bool>[] steps)
+        {
+            int next = 0, ticks = 0;
+            TimedOut = false;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                if (++ticks > 600)
+                {
+                    timer.Stop();
+                    TimedOut = true;
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                        form.Close();
+                    return;
+                }
+                int step = next++;
+                if (!steps[step]() && next == step + 1)
+                    next = step;
+                if (next >= steps.Length)
+                    timer.Stop();
+            };
+            timer.Start();
+            return timer;
+        }
+    }
+}
