@@ -8,6 +8,11 @@ namespace StrokeCalculator.UserInterface
     /// </summary>
     public partial class MainForm : Form
     {
+        /// <summary>
+        /// The last calculation's results, or null before the first one.
+        /// </summary>
+        private ResultData results;
+
         public MainForm()
         {
             InitializeComponent();
@@ -27,6 +32,20 @@ namespace StrokeCalculator.UserInterface
                     {
                         Close();
                     }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Runs the comparison in R behind the progress dialog, which shows an R error itself.
+        /// </summary>
+        private void calculateButton_Click(object sender, EventArgs e)
+        {
+            using (RunCode run = new RunCode(input.NumericData, input.CategoricalData, input.AdverseEventData))
+            {
+                if (run.ShowDialog(this) == DialogResult.OK)
+                {
+                    results = run.Results;
                 }
             }
         }

@@ -14,11 +14,6 @@ namespace StrokeCalculator.Tests
             Settings.Default.Save();
         }
 
-        private static void StartProgram()
-        {
-            typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
-        }
-
         [Fact]
         public void AcceptedLicenceOpensMainWindowAndIsNotAskedAgain()
         {
@@ -41,7 +36,7 @@ namespace StrokeCalculator.Tests
                     main.Close();
                     return true;
                 }))
-                StartProgram();
+                Ui.StartProgram();
             Assert.True(mainShown);
             Settings.Default.Reload();
             Assert.True(Settings.Default.LicenseAccepted);
@@ -55,7 +50,7 @@ namespace StrokeCalculator.Tests
                 main.Close();
                 return true;
             }))
-                StartProgram();
+                Ui.StartProgram();
             Assert.False(licenceShown);
         }
 
@@ -78,7 +73,7 @@ namespace StrokeCalculator.Tests
                     Ui.Click(question.Controls.OfType<Button>().First(b => b.Text.Contains("Yes")));
                     return true;
                 }))
-                StartProgram();
+                Ui.StartProgram();
             // The program ended by itself, before the script's time ran out.
             Assert.False(Ui.TimedOut);
             Settings.Default.Reload();

@@ -20,6 +20,14 @@ namespace StrokeCalculator.Tests
         /// </summary>
         public static bool TimedOut;
 
+        /// <summary>
+        /// Runs Program.Main, as a start of the program does.
+        /// </summary>
+        public static void StartProgram()
+        {
+            typeof(StrokeCalculator.UserInterface.MainForm).Assembly.EntryPoint.Invoke(null, null);
+        }
+
         public static T Get<T>(object owner, string field)
         {
             return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
