@@ -94,13 +94,13 @@ namespace StrokeCalculator
         }
 
         /// <summary>
-        /// A trial proportion of exactly zero is taken as "no trial data", so that row shows only
-        /// the VISTA proportion and leaves the trial and p-value cells empty. A genuine 0% trial
-        /// proportion is blanked the same way.
+        /// A trial proportion of -1, the unreported marker, is taken as "no trial data", so that
+        /// row shows only the VISTA proportion and leaves the trial and p-value cells empty. A
+        /// genuine 0% trial proportion is shown like any other.
         /// </summary>
         private static string[] CreateRow(string name, CategoricalResultSample sample)
         {
-            if (sample.PropOther == 0)
+            if (sample.PropOther == -1)
             {
                 // The blanks are string.Empty rather than null, because EscapeForCsv calls
                 // Contains on every cell.

@@ -1,10 +1,13 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
+using StrokeCalculator.UserInterface.Results;
 
 namespace StrokeCalculator.UserInterface
 {
     /// <summary>
-    /// The main window: the trial's characteristics and the Calculate button.
+    /// The main window: the trial's characteristics and the Calculate button, then one tab for
+    /// each table and graph of the last calculation.
     /// </summary>
     public partial class MainForm : Form
     {
@@ -12,6 +15,11 @@ namespace StrokeCalculator.UserInterface
         /// The last calculation's results, or null before the first one.
         /// </summary>
         private ResultData results;
+
+        /// <summary>
+        /// The tables and graphs shown for the last calculation's results.
+        /// </summary>
+        private ResultControls resultControls;
 
         public MainForm()
         {
@@ -46,7 +54,60 @@ namespace StrokeCalculator.UserInterface
                 if (run.ShowDialog(this) == DialogResult.OK)
                 {
                     results = run.Results;
+                    ShowResults();
                 }
+            }
+        }
+
+        /// <summary>
+        /// Replaces the previous calculation's tabs with the new results' tables and graphs. A
+        /// table's tab keeps the table in its Tag, for Save Table as CSV.
+        /// </summary>
+        private void ShowResults()
+        {
+            foreach (TabPage page in mainTabs.TabPages.Cast<TabPage>().Where(page => page != inputPage).ToList())
+            {
+                mainTabs.TabPages.Remove(page);
+                page.Dispose();
+            }
+            if (resultControls != null)
+            {
+                resultControls.Dispose();
+            }
+            resultControls = new ResultControls(results);
+
+            AddResultPage("Numeric Data", resultControls.BaselineDemographicsNumericTable, results.NumericResults);
+            AddResultPage("Categorical Data", resultControls.BaselineDemographicsCategoricalTable, results.CategoricalResults);
+            AddResultPage("Adverse Event Groups", resultControls.AdverseEventsGroupsTable, results.GroupsResults);
+            AddResultPage("Adverse Event Incidences", resultControls.AdverseEventsIncidencesTable, results.IncidencesResults);
+            AddResultPage("Numeric Graphs", resultControls.NumericResultsGraph, null);
+            AddResultPage("Categorical Graph", resultControls.CategoricalResultsGraph, null);
+            AddResultPage("Adverse Events Graph", resultControls.AdverseEventInstancesGraph, null);
+            // The adverse-event graph is taller than the window: its tab scrolls.
+            resultControls.AdverseEventInstancesGraph.Dock = DockStyle.Top;
+        }
+
+        private void AddResultPage(string title, Control view, IDataTable table)
+        {
+            TabPage page = new TabPage(title) { AutoScroll = true, Tag = table, UseVisualStyleBackColor = true };
+            view.Dock = DockStyle.Fill;
+            page.Controls.Add(view);
+            mainTabs.TabPages.Add(page);
+        }
+
+        private void mainTabs_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            saveTableButton.Enabled = mainTabs.SelectedTab != null && mainTabs.SelectedTab.Tag is IDataTable;
+        }
+
+        /// <summary>
+        /// Saves the table on the selected tab as CSV, to a file the user picks.
+        /// </summary>
+        private void saveTableButton_Click(object sender, EventArgs e)
+        {
+            if (saveTableDialog.ShowDialog(this) == DialogResult.OK)
+            {
+                CsvProcessor.SaveToCsv(saveTableDialog.FileName, (IDataTable)mainTabs.SelectedTab.Tag);
             }
         }
     }

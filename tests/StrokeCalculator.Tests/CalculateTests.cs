@@ -70,7 +70,7 @@ namespace StrokeCalculator.Tests
             Assert.Equal(124.2886, results.GroupsResults.Group1.ExpectedIncidence, 3);
         }
 
-        private static ResultData Calculate(IEnumerable<(NumericColumnNames, int, double, double)> numeric,
+        internal static ResultData Calculate(IEnumerable<(NumericColumnNames, int, double, double)> numeric,
             IEnumerable<(CategoricalColumnNames, int, double)> categorical,
             IEnumerable<(ObservedAEIncidencesColumnNames, double)> events)
         {

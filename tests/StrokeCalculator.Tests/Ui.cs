@@ -28,6 +28,21 @@ namespace StrokeCalculator.Tests
             typeof(StrokeCalculator.UserInterface.MainForm).Assembly.EntryPoint.Invoke(null, null);
         }
 
+        /// <summary>
+        /// A step that answers the open save dialog with the path and presses Save.
+        /// </summary>
+        public static Func<bool> SaveAs(string path)
+        {
+            return () =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Controls.OfType<Button>().Any(b => b.Text == "Save"));
+                if (dialog == null) return false;
+                dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                Click(dialog.Controls.OfType<Button>().First(b => b.Text == "Save"));
+                return true;
+            };
+        }
+
         public static T Get<T>(object owner, string field)
         {
             return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
