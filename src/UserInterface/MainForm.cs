@@ -21,6 +21,11 @@ namespace StrokeCalculator.UserInterface
         /// </summary>
         private ResultControls resultControls;
 
+        /// <summary>
+        /// The preview of the last calculation's results, once it has been opened.
+        /// </summary>
+        private Preview preview;
+
         public MainForm()
         {
             InitializeComponent();
@@ -74,7 +79,13 @@ namespace StrokeCalculator.UserInterface
             {
                 resultControls.Dispose();
             }
+            if (preview != null)
+            {
+                preview.Dispose();
+                preview = null;
+            }
             resultControls = new ResultControls(results);
+            previewButton.Enabled = true;
 
             AddResultPage("Numeric Data", resultControls.BaselineDemographicsNumericTable, results.NumericResults);
             AddResultPage("Categorical Data", resultControls.BaselineDemographicsCategoricalTable, results.CategoricalResults);
@@ -93,6 +104,20 @@ namespace StrokeCalculator.UserInterface
             view.Dock = DockStyle.Fill;
             page.Controls.Add(view);
             mainTabs.TabPages.Add(page);
+        }
+
+        /// <summary>
+        /// Shows the preview beside the main window; its Back button only hides it, so it is
+        /// shown again as it was.
+        /// </summary>
+        private void previewButton_Click(object sender, EventArgs e)
+        {
+            if (preview == null)
+            {
+                preview = new Preview(results.NumericResults, results.CategoricalResults, results.IncidencesResults, results.GroupsResults);
+            }
+            preview.Show();
+            preview.Activate();
         }
 
         private void mainTabs_SelectedIndexChanged(object sender, EventArgs e)

@@ -32,7 +32,7 @@ namespace StrokeCalculator.Tests
             results = calculation.Results;
         }
 
-        private static string NewFile(string extension)
+        internal static string NewFile(string extension)
         {
             return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
         }
@@ -41,7 +41,7 @@ namespace StrokeCalculator.Tests
         /// Starts the program, types a trial with age and sex reported, calculates, then runs the
         /// steps on the main window with its results.
         /// </summary>
-        private static void CalculateInMainWindow(params Func<MainForm, bool>[] steps)
+        internal static void CalculateInMainWindow(params Func<MainForm, bool>[] steps)
         {
             Properties.Settings.Default.LicenseAccepted = true;
             MainForm main = null;
