@@ -9,53 +9,19 @@ namespace StrokeCalculator.Tests
 {
     public class CalculateTests
     {
-        private static void Type(Control owner, string field, decimal value)
-        {
-            Ui.Get<NumericUpDown>(owner, field).Value = value;
-        }
-
         [Fact]
         public void CalculateComparesTheTypedTrialWithTheReference()
         {
-            Properties.Settings.Default.LicenseAccepted = true;
             ResultData results = null;
-            using (Ui.Script(
-                () =>
-                {
-                    MainForm main = Ui.Open<MainForm>();
-                    if (main == null) return false;
-                    TrialCharacteristicsInput input = Ui.Get<TrialCharacteristicsInput>(main, "input");
-                    Type(input, "AgeNInput2", 100);
-                    Type(input, "AgeMeanInput2", 72);
-                    Type(input, "AgeSDInput2", 12);
-                    Type(input, "BMINInput", 100);
-                    Type(input, "BMIMeanInput", 27);
-                    Type(input, "BMISDInput", 5);
-                    Type(input, "SexNInput", 100);
-                    Type(input, "SexPropInput", 0.45m);
-                    Ui.Get<CheckBox>(input, "PyrexiaYN").Checked = true;
-                    Type(input, "KnownPyrexia", 150);
-                    Ui.Click(main, "calculateButton");
-                    return true;
-                },
-                () =>
-                {
-                    MainForm main = Ui.Open<MainForm>();
-                    results = Ui.Get<ResultData>(main, "results");
-                    if (results == null) return false;
-                    main.Close();
-                    return true;
-                }))
-                Ui.StartProgram();
+            Ui.CalculateInMainWindow(main => (results = Ui.Get<ResultData>(main, "results")) != null);
 
-            Assert.NotNull(results);
-            // Age: reference 70 (SD 12, N 8000) against 72 (SD 12, N 100).
+            // Age: reference 70 (SD 12, N 8000) against 66 (SD 12, N 100).
             Assert.Equal(70, results.NumericResults.Age.MeanVista);
-            Assert.Equal(72, results.NumericResults.Age.MeanOther);
-            Assert.Equal(-2, results.NumericResultsGraph.Age.DiffMean, 9);
-            Assert.Equal(-1 / 6.0, results.NumericResultsGraph2.Age.SMD, 9);
-            Assert.Equal(-0.363905, results.NumericResultsGraph2.Age.Lower95Two, 5);
-            Assert.Equal(0.030571, results.NumericResultsGraph2.Age.Upper95Two, 5);
+            Assert.Equal(66, results.NumericResults.Age.MeanOther);
+            Assert.Equal(4, results.NumericResultsGraph.Age.DiffMean, 9);
+            Assert.Equal(1 / 3.0, results.NumericResultsGraph2.Age.SMD, 9);
+            Assert.Equal(0.1360453, results.NumericResultsGraph2.Age.Lower95Two, 6);
+            Assert.Equal(0.5306213, results.NumericResultsGraph2.Age.Upper95Two, 6);
             // BMI equals the reference: no difference, p-value 1.
             Assert.Equal(1, results.NumericResults.BMI.PValue, 9);
             Assert.Equal(-results.NumericResultsGraph.BMI.Upper95, results.NumericResultsGraph.BMI.Lower95, 9);
@@ -63,11 +29,11 @@ namespace StrokeCalculator.Tests
             Assert.Equal(0.45, results.CategoricalResults.sex.PropOther, 9);
             Assert.Equal(1, results.CategoricalResults.sex.PValue, 9);
             Assert.Equal(0.098116, results.CategoricalResultsGraph.sex.Upper95, 5);
-            // Two years older than the reference: logit(0.150) + 0.02 x 2.
-            Assert.Equal(155.1717, results.IncidencesResults.Pyrexia.ExpectedIncidence, 3);
+            // Four years younger than the reference: logit(0.150) - 0.02 x 4.
+            Assert.Equal(140.08297, results.IncidencesResults.Pyrexia.ExpectedIncidence, 4);
             Assert.Equal(150, results.IncidencesResults.Pyrexia.ObservedIncidence);
             Assert.InRange(results.IncidencesResults.Pyrexia.PValue, 0, 1);
-            Assert.Equal(124.2886, results.GroupsResults.Group1.ExpectedIncidence, 3);
+            Assert.Equal(111.80548, results.GroupsResults.Group1.ExpectedIncidence, 4);
         }
 
         internal static ResultData Calculate(IEnumerable<(NumericColumnNames, int, double, double)> numeric,

@@ -18,10 +18,10 @@ namespace StrokeCalculator.Tests
         [Fact]
         public void PreviewIsSavedAsOneSheetAndBackOnlyHidesIt()
         {
-            string file = ResultsTests.NewFile(".xls");
+            string file = Ui.NewFile(".xls");
             Preview first = null, again = null;
             bool told = false, hidden = false;
-            ResultsTests.CalculateInMainWindow(
+            Ui.CalculateInMainWindow(
                 main => { Ui.Click(main, "previewButton"); return true; },
                 main =>
                 {
@@ -58,7 +58,7 @@ namespace StrokeCalculator.Tests
             Assert.Equal(new[] { "Group Number", "Adverse Events Included", "Expected Incidence" }, sheet[0].Skip(15));
             Assert.Equal(new[] { "Age (years)", "70.00", "66.00" }, sheet[1].Take(3));
             Assert.Equal(new[] { "Sex (female)", "0.45", "0.45", "1.0000" }, sheet[1].Skip(5).Take(4));
-            Assert.Equal(new[] { "N/A", "N/A" }, sheet[2].Skip(2).Take(2));
+            Assert.Equal(new[] { "Glucose (mmol/L)", "7.00", "N/A", "N/A" }, sheet[3].Take(4));
             Assert.Equal(new[] { "", "", "", "", "" }, sheet[48].Take(5));
         }
 

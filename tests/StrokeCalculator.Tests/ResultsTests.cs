@@ -32,43 +32,6 @@ namespace StrokeCalculator.Tests
             results = calculation.Results;
         }
 
-        internal static string NewFile(string extension)
-        {
-            return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
-        }
-
-        /// <summary>
-        /// Starts the program, types a trial with age and sex reported, calculates, then runs the
-        /// steps on the main window with its results.
-        /// </summary>
-        internal static void CalculateInMainWindow(params Func<MainForm, bool>[] steps)
-        {
-            Properties.Settings.Default.LicenseAccepted = true;
-            MainForm main = null;
-            List<Func<bool>> script = new List<Func<bool>>
-            {
-                () =>
-                {
-                    main = Ui.Open<MainForm>();
-                    if (main == null) return false;
-                    TrialCharacteristicsInput input = Ui.Get<TrialCharacteristicsInput>(main, "input");
-                    Ui.Get<NumericUpDown>(input, "AgeNInput2").Value = 100;
-                    Ui.Get<NumericUpDown>(input, "AgeMeanInput2").Value = 66;
-                    Ui.Get<NumericUpDown>(input, "AgeSDInput2").Value = 12;
-                    Ui.Get<NumericUpDown>(input, "SexNInput").Value = 100;
-                    Ui.Get<NumericUpDown>(input, "SexPropInput").Value = 0.45m;
-                    Ui.Click(main, "calculateButton");
-                    return true;
-                },
-                () => Ui.Get<TabControl>(main, "mainTabs").TabPages.Count > 1
-            };
-            script.AddRange(steps.Select(step => (Func<bool>)(() => step(main))));
-            script.Add(() => { main.Close(); return true; });
-            using (Ui.Script(script.ToArray()))
-                Ui.StartProgram();
-            Assert.False(Ui.TimedOut);
-        }
-
         private static Control Shown(TabPage page)
         {
             return page.Controls[0];
@@ -79,7 +42,7 @@ namespace StrokeCalculator.Tests
         {
             string[] titles = null;
             string ageMean = null, femaleLabel = null;
-            CalculateInMainWindow(main =>
+            Ui.CalculateInMainWindow(main =>
             {
                 TabControl tabs = Ui.Get<TabControl>(main, "mainTabs");
                 titles = tabs.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
@@ -97,9 +60,9 @@ namespace StrokeCalculator.Tests
         [Fact]
         public void SelectedTableIsSavedAsCsv()
         {
-            string file = NewFile(".csv");
+            string file = Ui.NewFile(".csv");
             bool enabled = false;
-            CalculateInMainWindow(
+            Ui.CalculateInMainWindow(
                 main =>
                 {
                     TabControl tabs = Ui.Get<TabControl>(main, "mainTabs");
@@ -122,7 +85,7 @@ namespace StrokeCalculator.Tests
         [Fact]
         public void GraphIsSavedAsPng()
         {
-            string file = NewFile(".png");
+            string file = Ui.NewFile(".png");
             using (Form form = new Form { ClientSize = new Size(820, 500) })
             using (CategoricalResultsGraphControl graph = new CategoricalResultsGraphControl(results) { Dock = DockStyle.Fill })
             {

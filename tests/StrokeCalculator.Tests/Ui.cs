@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using StrokeCalculator.UserInterface;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -25,7 +28,7 @@ namespace StrokeCalculator.Tests
         /// </summary>
         public static void StartProgram()
         {
-            typeof(StrokeCalculator.UserInterface.MainForm).Assembly.EntryPoint.Invoke(null, null);
+            typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
         }
 
         /// <summary>
@@ -41,6 +44,48 @@ namespace StrokeCalculator.Tests
                 Click(dialog.Controls.OfType<Button>().First(b => b.Text == "Save"));
                 return true;
             };
+        }
+
+        internal static string NewFile(string extension)
+        {
+            return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
+        }
+
+        /// <summary>
+        /// Starts the program, types a trial with age, BMI, sex and pyrexia reported, calculates,
+        /// then runs the steps on the main window with its results.
+        /// </summary>
+        internal static void CalculateInMainWindow(params Func<MainForm, bool>[] steps)
+        {
+            StrokeCalculator.Properties.Settings.Default.LicenseAccepted = true;
+            MainForm main = null;
+            List<Func<bool>> script = new List<Func<bool>>
+            {
+                () =>
+                {
+                    main = Open<MainForm>();
+                    if (main == null) return false;
+                    TrialCharacteristicsInput input = Get<TrialCharacteristicsInput>(main, "input");
+                    Get<NumericUpDown>(input, "AgeNInput2").Value = 100;
+                    Get<NumericUpDown>(input, "AgeMeanInput2").Value = 66;
+                    Get<NumericUpDown>(input, "AgeSDInput2").Value = 12;
+                    Get<NumericUpDown>(input, "BMINInput").Value = 100;
+                    Get<NumericUpDown>(input, "BMIMeanInput").Value = 27;
+                    Get<NumericUpDown>(input, "BMISDInput").Value = 5;
+                    Get<NumericUpDown>(input, "SexNInput").Value = 100;
+                    Get<NumericUpDown>(input, "SexPropInput").Value = 0.45m;
+                    Get<CheckBox>(input, "PyrexiaYN").Checked = true;
+                    Get<NumericUpDown>(input, "KnownPyrexia").Value = 150;
+                    Click(main, "calculateButton");
+                    return true;
+                },
+                () => Get<TabControl>(main, "mainTabs").TabPages.Count > 1
+            };
+            script.AddRange(steps.Select(step => (Func<bool>)(() => step(main))));
+            script.Add(() => { main.Close(); return true; });
+            using (Script(script.ToArray()))
+                StartProgram();
+            Assert.False(TimedOut);
         }
 
         public static T Get<T>(object owner, string field)
