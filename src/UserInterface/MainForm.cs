@@ -70,14 +70,16 @@ namespace StrokeCalculator.UserInterface
         /// </summary>
         private void ShowResults()
         {
+            // The previous controls are disposed first, which takes them off their pages, so each
+            // page is then disposed empty and nothing is disposed twice.
+            if (resultControls != null)
+            {
+                resultControls.Dispose();
+            }
             foreach (TabPage page in mainTabs.TabPages.Cast<TabPage>().Where(page => page != inputPage).ToList())
             {
                 mainTabs.TabPages.Remove(page);
                 page.Dispose();
-            }
-            if (resultControls != null)
-            {
-                resultControls.Dispose();
             }
             if (preview != null)
             {
