@@ -1,7 +1,8 @@
 // Stand-in for System.Windows.Forms.DataVisualization.Charting.Chart: a control that draws its
-// series simply, on screen and into an image. The categories are the points' labels; Column and
-// Bar series are drawn as bars (Bar lays the categories out from top to bottom), ErrorBar points
-// as a whisker from the lower to the upper value with a mark at the centre, Line series as a line.
+// series simply, on screen and into an image. Point n of every series stands in category n, which
+// is named by the label of point n of the first series that has the most points; Column and Bar
+// series are drawn as bars (Bar lays the categories out from top to bottom), ErrorBar points as a
+// whisker from the lower to the upper value with a mark at the centre, Line series as a line.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -66,7 +67,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 return;
 
             bool horizontal = Series.Any(s => s.ChartType == SeriesChartType.Bar);
-            List<string> categories = Series.SelectMany(s => s.Points).Select(p => p.AxisLabel).Distinct().ToList();
+            List<string> categories = Series.OrderByDescending(s => s.Points.Count).Take(1).SelectMany(s => s.Points).Select(p => p.AxisLabel).ToList();
             List<double> values = Series.SelectMany(s => s.Points).SelectMany(p => p.YValues)
                 .Where(v => !double.IsNaN(v) && !double.IsInfinity(v)).Concat(new[] { 0.0 }).ToList();
             double min = values.Min(), max = values.Max();
@@ -95,7 +96,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Func<double, float> valueAt = v => horizontal
                 ? plot.Left + (float)((v - min) / (max - min) * plot.Width)
                 : plot.Bottom - (float)((v - min) / (max - min) * plot.Height);
-            Func<string, float> categoryAt = c => (horizontal ? plot.Top : plot.Left) + (categories.IndexOf(c) + 0.5f) * slot;
+            Func<int, float> categoryAt = index => (horizontal ? plot.Top : plot.Left) + (index + 0.5f) * slot;
             Func<float, float, PointF> at = (category, value) => horizontal ? new PointF(value, category) : new PointF(category, value);
 
             using (SolidBrush back = new SolidBrush(area.BackColor))
@@ -116,9 +117,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     g.DrawString(value.ToString("0.##"), font, Brushes.Black, new RectangleF(plot.Left - valueExtent, position - line, valueExtent - 4, 2 * line), right);
             }
             // The category axis: one label a category.
-            foreach (string category in categories)
+            for (int index = 0; index < categories.Count; index++)
             {
-                float position = categoryAt(category);
+                string category = categories[index];
+                float position = categoryAt(index);
                 if (horizontal)
                     g.DrawString(category, font, Brushes.Black, new RectangleF(plot.Left - categoryExtent, position - slot / 2, categoryExtent - 4, slot), right);
                 else
@@ -141,7 +143,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                         foreach (DataPoint point in points)
                         {
                             float zero = valueAt(0), end = valueAt(point.YValues[0]);
-                            float start = categoryAt(point.AxisLabel) + offset;
+                            float start = categoryAt(series.Points.IndexOf(point)) + offset;
                             RectangleF bar = horizontal
                                 ? RectangleF.FromLTRB(Math.Min(zero, end), start, Math.Max(zero, end), start + barWidth)
                                 : RectangleF.FromLTRB(start, Math.Min(zero, end), start + barWidth, Math.Max(zero, end));
@@ -155,7 +157,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     case SeriesChartType.ErrorBar:
                         foreach (DataPoint point in points.Where(p => p.YValues.Length >= 3))
                         {
-                            float position = categoryAt(point.AxisLabel);
+                            float position = categoryAt(series.Points.IndexOf(point));
                             using (Pen whisker = new Pen(colourOf(point), series.BorderWidth))
                             {
                                 g.DrawLine(whisker, at(position, valueAt(point.YValues[1])), at(position, valueAt(point.YValues[2])));
@@ -171,7 +173,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                         {
                             foreach (DataPoint point in points)
                             {
-                                float position = categoryAt(point.AxisLabel), value = valueAt(point.YValues[0]);
+                                float position = categoryAt(series.Points.IndexOf(point)), value = valueAt(point.YValues[0]);
                                 g.DrawLine(pen, at(position - slot / 2, value), at(position + slot / 2, value));
                             }
                         }
