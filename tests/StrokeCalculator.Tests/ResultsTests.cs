@@ -130,6 +130,8 @@ namespace StrokeCalculator.Tests
         [Fact]
         public void GraphsLeaveOutUnreportedItemsAndMarkSignificantOnesRed()
         {
+            IncidencesResultsSample renalFailure = results.IncidencesResults.RenalFailure;
+            results.IncidencesResults.RenalFailure = new IncidencesResultsSample(renalFailure.ExpectedIncidence, 30, renalFailure.PValue);
             using (NumericResultsGraphControl numeric = new NumericResultsGraphControl(results))
             using (CategoricalResultsGraphControl categorical = new CategoricalResultsGraphControl(results))
             using (AdverseEventIncidencesGraphControl events = new AdverseEventIncidencesGraphControl(results))
@@ -145,6 +147,8 @@ namespace StrokeCalculator.Tests
 
                 Series observed = Ui.Get<Chart>(events, "graph").Series["Observed Incidence"];
                 Assert.Equal(48, observed.Points.Count);
+                // Both bars of an event carry its name, reported (renal failure) or not (pain in extremity).
+                Assert.Equal(Ui.Get<Chart>(events, "graph").Series["Expected Incidence"].Points.Select(p => p.AxisLabel), observed.Points.Select(p => p.AxisLabel));
                 Assert.Equal(Color.IndianRed, observed.Points.Single(p => p.AxisLabel == "Pyrexia").Color);
                 DataPoint anaemia = observed.Points.Single(p => p.AxisLabel == "Anaemia");
                 Assert.Equal(new[] { 0.0 }, anaemia.YValues);

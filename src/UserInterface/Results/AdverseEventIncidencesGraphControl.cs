@@ -265,7 +265,7 @@ namespace StrokeCalculator.UserInterface.Results
 			else
 			{
 				// The label passed here is the category shown when no observed value exists.
-				graph.Series["Observed Incidence"].Points.AddXY("Pain In Extremity", 0);
+				graph.Series["Observed Incidence"].Points.AddXY("Pain in Extremity", 0);
 			}
 
 			//Nervous systems
@@ -571,7 +571,7 @@ namespace StrokeCalculator.UserInterface.Results
 			if(resultData.IncidencesResults.RenalFailure.ObservedIncidence != -1)
 			{
 				// The label passed here is the category text for the observed bar of this event.
-				graph.Series["Observed Incidence"].Points.AddXY("RenalFailure", resultData.IncidencesResults.RenalFailure.ObservedIncidence);
+				graph.Series["Observed Incidence"].Points.AddXY("Renal Failure", resultData.IncidencesResults.RenalFailure.ObservedIncidence);
 				if(resultData.IncidencesResults.RenalFailure.PValue < 0.05)
 				{
 					graph.Series["Expected Incidence"].Points[31].Color = Color.Red;
