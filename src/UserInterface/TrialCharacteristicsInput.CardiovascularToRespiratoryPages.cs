@@ -8,7 +8,7 @@ namespace StrokeCalculator.UserInterface
         /// <summary>
         /// Incidence fields range -1 to 1000 and start disabled at -1.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeCardiovascularToRespiratoryPages()
         {
             this.tpAdverseCardio.UseVisualStyleBackColor = true;
             // 

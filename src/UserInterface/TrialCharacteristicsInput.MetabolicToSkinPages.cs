@@ -10,7 +10,7 @@ namespace StrokeCalculator.UserInterface
 		/// <summary>
 		/// Incidence boxes start disabled at -1; their range is -1 to 1000.
 		/// </summary>
-		private void InitializeComponentPart5()
+		private void InitializeMetabolicToSkinPages()
 		{
 			tableLayoutPanel8.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.33333f));
 			tableLayoutPanel8.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.33333f));

@@ -5,7 +5,7 @@ namespace StrokeCalculator.UserInterface
 {
     public partial class TrialCharacteristicsInput : UserControl
     {
-        private void InitializeComponentPart4()
+        private void InitializeRespiratoryToMetabolicPages()
         {
             int[] dd;
             KnownLungCrepitation.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
