@@ -72,7 +72,7 @@ namespace StrokeCalculator.UserInterface
         /// are zeroed and locked so no stale figure stays behind. Unchecking only unlocks them and
         /// leaves the zeros in place for the user to overwrite.
         /// </summary>
-        void test_CheckedChanged(object sender, EventArgs e)
+        void AgeYN_CheckedChanged(object sender, EventArgs e)
         {
             if (AgeYN.Checked)
             {
