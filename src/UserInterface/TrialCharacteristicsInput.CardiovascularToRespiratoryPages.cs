@@ -29,7 +29,7 @@ namespace StrokeCalculator.UserInterface
             this.tableLayoutPanel6.Controls.Add(this.label83, 1, 0);
             this.tableLayoutPanel6.Controls.Add(this.BradycardiaYN, 2, 4);
             this.tableLayoutPanel6.Controls.Add(this.AFYN2, 2, 3);
-            this.tableLayoutPanel6.Controls.Add(this.ArrythmiaYN, 2, 2);
+            this.tableLayoutPanel6.Controls.Add(this.ArrhythmiaYN, 2, 2);
             this.tableLayoutPanel6.Controls.Add(this.KnownVentricularTachycardia, 1, 8);
             this.tableLayoutPanel6.Controls.Add(this.AnginaPectorisYN, 2, 1);
             this.tableLayoutPanel6.Controls.Add(this.label24, 0, 6);
@@ -146,15 +146,15 @@ namespace StrokeCalculator.UserInterface
             this.AFYN2.UseVisualStyleBackColor = true;
             this.AFYN2.CheckedChanged += new System.EventHandler(this.AFYN2_CheckedChanged);
             // 
-            // ArrythmiaYN
+            // ArrhythmiaYN
             // 
-            this.ArrythmiaYN.AutoSize = true;
-            this.ArrythmiaYN.Location = new System.Drawing.Point(444, 64);
-            this.ArrythmiaYN.Name = "ArrythmiaYN";
-            this.ArrythmiaYN.Size = new System.Drawing.Size(15, 14);
-            this.ArrythmiaYN.TabIndex = 103;
-            this.ArrythmiaYN.UseVisualStyleBackColor = true;
-            this.ArrythmiaYN.CheckedChanged += new System.EventHandler(this.ArrythmiaYN_CheckedChanged);
+            this.ArrhythmiaYN.AutoSize = true;
+            this.ArrhythmiaYN.Location = new System.Drawing.Point(444, 64);
+            this.ArrhythmiaYN.Name = "ArrhythmiaYN";
+            this.ArrhythmiaYN.Size = new System.Drawing.Size(15, 14);
+            this.ArrhythmiaYN.TabIndex = 103;
+            this.ArrhythmiaYN.UseVisualStyleBackColor = true;
+            this.ArrhythmiaYN.CheckedChanged += new System.EventHandler(this.ArrhythmiaYN_CheckedChanged);
             // 
             // KnownVentricularTachycardia
             // 

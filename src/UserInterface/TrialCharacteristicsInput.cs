@@ -334,12 +334,11 @@ namespace StrokeCalculator.UserInterface
         }
 
         /// <summary>
-        /// Same -1 sentinel rule as sex, for hypertension. The checkbox is HyptensionYN while its
-        /// inputs are HypertensionNInput and HypertensionPropInput.
+        /// Same -1 sentinel rule as sex, for hypertension.
         /// </summary>
-        void HyptensionYN_CheckedChanged(object sender, EventArgs e)
+        void HypertensionYN_CheckedChanged(object sender, EventArgs e)
         {
-            if (HyptensionYN.Checked)
+            if (HypertensionYN.Checked)
             {
                 HypertensionNInput.Value = 0;
                 HypertensionPropInput.Value = -1;
@@ -510,9 +509,9 @@ namespace StrokeCalculator.UserInterface
         /// <summary>
         /// Same reversed rule as angina pectoris, for arrhythmia.
         /// </summary>
-        private void ArrythmiaYN_CheckedChanged(object sender, EventArgs e)
+        private void ArrhythmiaYN_CheckedChanged(object sender, EventArgs e)
         {
-            if (ArrythmiaYN.Checked)
+            if (ArrhythmiaYN.Checked)
             {
                 KnownArrhythmia.Enabled = true;
                 KnownArrhythmia.Value = 0;
@@ -579,7 +578,7 @@ namespace StrokeCalculator.UserInterface
 
         /// <summary>
         /// Same reversed rule as angina pectoris, for the hypertension event count. This is
-        /// independent of the baseline HyptensionYN box.
+        /// independent of the baseline HypertensionYN box.
         /// </summary>
         private void HypertensionYN2_CheckedChanged(object sender, EventArgs e)
         {
@@ -835,7 +834,7 @@ namespace StrokeCalculator.UserInterface
         private CheckBox TIAYN;
         private CheckBox StrokeYN;
         private CheckBox AFYN;
-        private CheckBox HyptensionYN;
+        private CheckBox HypertensionYN;
         private Label label91;
         /// <summary>
         /// Adverse-event checkboxes: checked means reported.
@@ -846,7 +845,7 @@ namespace StrokeCalculator.UserInterface
         private CheckBox CHFYN2;
         private CheckBox BradycardiaYN;
         private CheckBox AFYN2;
-        private CheckBox ArrythmiaYN;
+        private CheckBox ArrhythmiaYN;
         private CheckBox AnginaPectorisYN;
         private CheckBox TIAYN2;
         private CheckBox StrokeInEvolutionYN;
