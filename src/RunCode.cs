@@ -40,7 +40,7 @@ namespace StrokeCalculator
         private NumericMatrix CreateNumericInputData()
         {
             // Create array for indexing.
-            var generated = new[]
+            var columnNames = new[]
             {
                 NumericColumnNames.Age,
                 NumericColumnNames.BMI,
@@ -52,18 +52,17 @@ namespace StrokeCalculator
             };
 
             // Create matrix.
-            NumericMatrix variable = new NumericMatrix(myREngine, 3, 7);
+            NumericMatrix variable = new NumericMatrix(myREngine, 3, columnNames.Length);
 
             // Fill in.
-            for (int i = 0; i < generated.Length; i++)
+            for (int i = 0; i < columnNames.Length; i++)
             {
                 // Row 0 holds the count, row 1 the mean and row 2 the standard deviation; column i
-                // is variable i of the array above. The 3 x 7 size must stay equal to the array
-                // length. A key missing from the dictionary throws KeyNotFoundException, and that
-                // surfaces through e.Error in RunWorkerCompleted.
-                variable[0, i] = myNumericdata[generated[i]].Observations;
-                variable[1, i] = myNumericdata[generated[i]].Mean;
-                variable[2, i] = myNumericdata[generated[i]].StdDev;
+                // is variable i of the array above. A key missing from the dictionary throws
+                // KeyNotFoundException, and that surfaces through e.Error in RunWorkerCompleted.
+                variable[0, i] = myNumericdata[columnNames[i]].Observations;
+                variable[1, i] = myNumericdata[columnNames[i]].Mean;
+                variable[2, i] = myNumericdata[columnNames[i]].StdDev;
             }
 
             // Return obtained object.
@@ -72,7 +71,7 @@ namespace StrokeCalculator
         private NumericMatrix CreateCategoricalInputData()
         {
             // Create array for indexing.
-            var generated = new[]
+            var columnNames = new[]
             {
                 CategoricalColumnNames.Sex,
                 CategoricalColumnNames.Smoking,
@@ -89,15 +88,15 @@ namespace StrokeCalculator
             };
 
             // Create matrix.
-            NumericMatrix variable = new NumericMatrix(myREngine, 2, 12);
+            NumericMatrix variable = new NumericMatrix(myREngine, 2, columnNames.Length);
 
             // Fill in.
-            for (int i = 0; i < generated.Length; i++)
+            for (int i = 0; i < columnNames.Length; i++)
             {
                 // Row 0 holds the count and row 1 the proportion, for 12 columns matching the
                 // array above.
-                variable[0, i] = myCategoricaldata[generated[i]].Observations;
-                variable[1, i] = myCategoricaldata[generated[i]].Proportion;
+                variable[0, i] = myCategoricaldata[columnNames[i]].Observations;
+                variable[1, i] = myCategoricaldata[columnNames[i]].Proportion;
             }
 
             // Return obtained object.
@@ -107,7 +106,7 @@ namespace StrokeCalculator
         private NumericMatrix CreateObservedAEIncidencesInput()
         {
             // Create array for indexing.
-            var generated = new[]
+            var columnNames = new[]
             {
             ObservedAEIncidencesColumnNames.Pyrexia,
             ObservedAEIncidencesColumnNames.Headache,
@@ -159,17 +158,17 @@ namespace StrokeCalculator
             ObservedAEIncidencesColumnNames.IncreasedALT
             };
             // Create matrix.
-            NumericMatrix variable = new NumericMatrix(myREngine, 48, 4);
+            NumericMatrix variable = new NumericMatrix(myREngine, columnNames.Length, 4);
 
             // Fill in.
-            for (int i = 0; i < generated.Length; i++)
+            for (int i = 0; i < columnNames.Length; i++)
             {
                 // Only the third column (index 2) is written, one row per event in the order of
                 // the array above. The row position is the contract: ProcessIncidencesResults
                 // reads event k back from row k, so Pyrexia is row 0 and IncreasedALT is row 47.
                 // Reordering this list without updating those indices would attach results to the
                 // wrong events.
-                variable[i,2] = myObservedAEIncidences[generated[i]].ObservedIncidences;
+                variable[i,2] = myObservedAEIncidences[columnNames[i]].ObservedIncidences;
             }
             // Return obtained object.
             return variable;
