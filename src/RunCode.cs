@@ -195,8 +195,7 @@ namespace StrokeCalculator
             
             // The script runs synchronously on the worker thread. Any R error raised here becomes
             // an exception captured in e.Error rather than crashing the UI thread.
-            string RCode = RHelper.LoadRCode();
-            myREngine.Evaluate(RCode);               
+            myREngine.Evaluate(RHelper.LoadRCode());               
             
             // Get final results from R
             SymbolicExpression outputNumeric = myREngine.GetSymbol("outputNumeric");
