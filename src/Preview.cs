@@ -1204,7 +1204,7 @@ namespace StrokeCalculator
                 // SaveCopyAs writes the workbook to the chosen path without renaming the open
                 // workbook. The format written is whatever Excel chooses for that call; the
                 // filter's .xls extension only names the file.
-                app.ActiveWorkbook.SaveCopyAs(saveFileDialog1.FileName.ToString());
+                app.ActiveWorkbook.SaveCopyAs(saveFileDialog1.FileName);
                 // The workbook is marked as saved so that Quit does not stop on a prompt to save
                 // the unsaved original workbook.
                 app.ActiveWorkbook.Saved = true;
