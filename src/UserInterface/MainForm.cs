@@ -95,9 +95,9 @@ namespace StrokeCalculator.UserInterface
             AddResultPage("Adverse Event Incidences", resultControls.AdverseEventsIncidencesTable, results.IncidencesResults);
             AddResultPage("Numeric Graphs", resultControls.NumericResultsGraph, null);
             AddResultPage("Categorical Graph", resultControls.CategoricalResultsGraph, null);
-            AddResultPage("Adverse Events Graph", resultControls.AdverseEventInstancesGraph, null);
+            AddResultPage("Adverse Events Graph", resultControls.AdverseEventIncidencesGraph, null);
             // The adverse-event graph is taller than the window: its tab scrolls.
-            resultControls.AdverseEventInstancesGraph.Dock = DockStyle.Top;
+            resultControls.AdverseEventIncidencesGraph.Dock = DockStyle.Top;
         }
 
         private void AddResultPage(string title, Control view, IDataTable table)

@@ -17,7 +17,7 @@ namespace StrokeCalculator.UserInterface.Results {
 			// Each graph control takes the whole ResultData and picks its own part of it.
 			this.NumericResultsGraph = new NumericResultsGraphControl(data);
 			this.CategoricalResultsGraph = new CategoricalResultsGraphControl(data);
-            this.AdverseEventInstancesGraph = new AdverseEventIncidencesGraphControl(data);
+            this.AdverseEventIncidencesGraph = new AdverseEventIncidencesGraphControl(data);
         }
 
         public ResultsTable BaselineDemographicsNumericTable { get; private set; }
@@ -27,7 +27,7 @@ namespace StrokeCalculator.UserInterface.Results {
 
         public NumericResultsGraphControl NumericResultsGraph { get; private set; }
         public CategoricalResultsGraphControl CategoricalResultsGraph { get; private set; }
-        public AdverseEventIncidencesGraphControl AdverseEventInstancesGraph { get; private set; }
+        public AdverseEventIncidencesGraphControl AdverseEventIncidencesGraph { get; private set; }
 
         /// <summary>
         /// Adding a new control property means adding its Dispose call here too, or it leaks.
@@ -39,7 +39,7 @@ namespace StrokeCalculator.UserInterface.Results {
             this.AdverseEventsIncidencesTable.Dispose();
             this.NumericResultsGraph.Dispose();
             this.CategoricalResultsGraph.Dispose();
-            this.AdverseEventInstancesGraph.Dispose();
+            this.AdverseEventIncidencesGraph.Dispose();
         }
     }
 }
